@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace DAC_Database.CardAccessDB
+{
+    /// <summary>
+    /// Keyless like AuthorityLog, so rows are read-only to EF Core change tracking; SerNo is not
+    /// enforced as a key.
+    /// </summary>
+    [Keyless]
+    public class AuthorityLogV2
+    {
+        public int SerNo { get; set; }
+
+        /// <summary>
+        /// 1正常 0閘門未關 2閘門未開啟
+        /// </summary>
+        public int ?Result { get; set; }
+
+        /// <summary>
+        /// 開啟時間 yyyyMMdd HH:mm:ss
+        /// </summary>
+        [Column(TypeName = "datetime")]
+        public DateTime? BeginTime { get; set; }
+
+        /// <summary>
+        /// 關閉時間 yyyyMMdd HH:mm:ss
+        /// </summary>
+        [Column(TypeName = "datetime")]
+        public DateTime? EndTime { get; set; }
+
+        /// <summary>
+        /// Only column this class has beyond AuthorityLog; it is nullable, so queries must handle
+        /// rows where it is absent.
+        /// </summary>
+        public int? MinDiff { get; set; }
+        /// <summary>
+        /// 系統時間 yyyyMMdd HH:mm:ss
+        /// </summary>
+        [Column(TypeName = "datetime")]
+        public DateTime? CreateTime { get; set; }
+    }
+}

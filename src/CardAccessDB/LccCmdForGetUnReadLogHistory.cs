@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace DAC_Database.CardAccessDB
+{
+    /// <summary>
+    /// History rows get their own Seq key. SerNo is nullable here, so one command may appear many
+    /// times or with no source serial.
+    /// </summary>
+    public class LccCmdForGetUnReadLogHistory
+    {
+        /// <summary>
+        /// This is the only key, so duplicate SerNo and FDate pairs are allowed.
+        /// </summary>
+        [Key]
+        public long Seq { get; set; }
+        public long? SerNo { get; set; }
+        [StringLength(3)]
+        public string? LccNo { get; set; }
+        [Column(TypeName = "datetime")]
+        public DateTime FDate { get; set; }
+        [StringLength(1)]
+        public string? CmdLv { get; set; }
+        [StringLength(20)]
+        public string? Cmd { get; set; }
+        public string? Data { get; set; }
+        public int? CtrlNo { get; set; }
+        public int ModifyFlag { get; set; }
+        [StringLength(25)]
+        public string? FromIP { get; set; }
+        public int? ErrorCount { get; set; }
+        [StringLength(50)]
+        public string? UserId { get; set; }
+        public int? ReturnStatus { get; set; }
+        [StringLength(10)]
+        public string? ReturnCode { get; set; }
+        [StringLength(4000)]
+        public string? ReturnData { get; set; }
+    }
+}

@@ -1,0 +1,44 @@
+using Microsoft.EntityFrameworkCore;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace DAC_Database.CardAccessDB
+{
+    /// <summary>
+    /// This has the same shape and composite SerNo plus FDate key as LccCmd4, so the queue tables
+    /// stay interchangeable.
+    /// </summary>
+    [PrimaryKey("SerNo", "FDate")]
+    public class LccCmdForSPR
+    {
+        [Key]
+        public long SerNo { get; set; }
+        [StringLength(3)]
+        public string? LccNo { get; set; }
+        /// <summary>
+        /// The datetime storage rounds fractional seconds, so keep the stored value for key
+        /// lookups.
+        /// </summary>
+        [Key]
+        [Column(TypeName = "datetime")]
+        public DateTime FDate { get; set; }
+        [StringLength(1)]
+        public string? CmdLv { get; set; }
+        [StringLength(20)]
+        public string? Cmd { get; set; }
+        public string? Data { get; set; }
+        public int? CtrlNo { get; set; }
+        public int ModifyFlag { get; set; }
+        [StringLength(25)]
+        public string? FromIP { get; set; }
+        public int? ErrorCount { get; set; }
+        [StringLength(50)]
+        public string? UserId { get; set; }
+        public int? ReturnStatus { get; set; }
+        [StringLength(10)]
+        public string? ReturnCode { get; set; }
+        [StringLength(4000)]
+        public string? ReturnData { get; set; }
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+using URSA_EntityFramework;
+
+namespace DAC_Database.CardAccessDB;
+
+[Keyless]
+public partial class Person_180122_Err67
+{
+    /// <summary>
+    /// The entity is keyless and read-only through the context. Its columns match Person up to
+    /// simCardNo, with no OldTimeGroupList, CTFL or vip columns.
+    /// </summary>
+    [StringLength(16)]
+    public string? CardNo { get; set; }
+
+    [StringLength(2)]
+    public string? Ver { get; set; }
+
+    /// <summary>
+    /// EmpNo is nullable here, unlike the required key on Person.
+    /// </summary>
+    [StringLength(16)]
+    public string? EmpNo { get; set; }
+
+    [StringLength(50)]
+    public string? CName { get; set; }
+
+    [StringLength(12)]
+    public string? UnitNo { get; set; }
+
+    [StringLength(12)]
+    public string? DepNo { get; set; }
+
+    [StringLength(30)]
+    public string? TelNo { get; set; }
+
+    [StringLength(12)]
+    public string? StayNo { get; set; }
+
+    [StringLength(4)]
+    public string? FPass { get; set; }
+
+    /// <summary>
+    /// The ntext columns cannot be compared or sorted directly in SQL Server queries.
+    /// </summary>
+    [Column(TypeName = "ntext")]
+    public string? AreaList { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? ExtList { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? Elevator { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? TimeGroupList { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? Rem { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? Picture { get; set; }
+
+    [StringLength(1)]
+    public string? IsUse { get; set; }
+
+    /// <summary>
+    /// BeginTime and EndTime are 19-character strings, not dates.
+    /// </summary>
+    [StringLength(19)]
+    public string? BeginTime { get; set; }
+
+    [StringLength(19)]
+    public string? EndTime { get; set; }
+
+    [StringLength(20)]
+    public string? CardType { get; set; }
+
+    /// <summary>
+    /// The datetime columns store less precision than .NET DateTime, so values read back may differ
+    /// slightly.
+    /// </summary>
+    [Column(TypeName = "datetime")]
+    public DateTime? LastModify { get; set; }
+
+    [Column(TypeName = "datetime")]
+    public DateTime? LastProc { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? DoorList { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? Schedule { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? ProcList { get; set; }
+
+    [Column(TypeName = "ntext")]
+    public string? ModifyBackup { get; set; }
+
+    [StringLength(1)]
+    public string? IsPause { get; set; }
+
+    [StringLength(1)]
+    public string? IsSchedule { get; set; }
+
+    [StringLength(1)]
+    public string? NeedProc { get; set; }
+
+    [StringLength(50)]
+    public string? ModifyUser { get; set; }
+
+    [StringLength(1)]
+    public string? ReCalc { get; set; }
+
+    [StringLength(50)]
+    public string? RemStatus { get; set; }
+
+    [StringLength(50)]
+    public string? EMail { get; set; }
+
+    [StringLength(60)]
+    public string? Job { get; set; }
+
+    [StringLength(1)]
+    public string? isAPP { get; set; }
+
+    [StringLength(26)]
+    public string? simCardNo { get; set; }
+}

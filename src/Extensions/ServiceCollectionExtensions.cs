@@ -1,0 +1,78 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using System;
+using System.Text;
+using DAC_Database.CardAccessDB;
+using DAC_Database.CardAccessNDB;
+using URSA_EntityFramework.Interfaces;
+using URSA_EntityFramework.Repository;
+using DAC_Database.iCareDB;
+
+namespace DAC_Database.Extensions
+{
+    /// <summary>
+    /// 服務集合擴充方法類別
+    /// </summary>
+    public static class ServiceCollectionExtensions
+    { /// <summary>
+      /// 建立
+      /// </summary>
+        public static IServiceCollection AddDBDI(this IServiceCollection Services, IConfiguration Configuration)
+        {
+            // A missing setting becomes an empty string, so the Base64 decode below yields no
+            // credentials instead of throwing on null.
+            string cardAccessCnnTelrotro = Configuration.GetConnectionString("DataBaseInfo") ?? string.Empty;
+            string cardAccessCnnNew = Configuration.GetConnectionString("DataBaseInfoN") ?? string.Empty;
+            string iCareCnn = Configuration.GetConnectionString("DataBaseInfoiCare") ?? string.Empty;
+
+            // These values are prefixes of the connection string and must end with a semicolon,
+            // since user and password are appended directly.
+            string cardAccessKeyTelrotro = Configuration.GetConnectionString("CardAccess") ?? string.Empty;
+            string cardAccessKeyNew = Configuration.GetConnectionString("CardAccessN") ?? string.Empty;
+            string iCareKey = Configuration.GetConnectionString("iCare") ?? string.Empty;
+
+            // Each setting decodes to user and password separated by colons; the first part is the
+            // user and the last the password, so a password containing a colon is cut short.
+            string[] cardAccessCnnTelrotroInfo = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnnTelrotro)).Split(':');
+            string cardAccessCnnNewInfoDecode = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnnNew));
+            string[] cardAccessCnnNewInfo = cardAccessCnnNewInfoDecode.Split(':');
+            string iCareCnnInfoDecode = Encoding.UTF8.GetString(Convert.FromBase64String(iCareCnn));
+            string[] iCareCnnInfo = iCareCnnInfoDecode.Split(':');
+
+            // With "sa:x:pw" decoded, the connection gets User Id=sa and Password=pw.
+            ConnectionStringInfo connectionPhysician = new ConnectionStringInfo
+            {
+                CardAccessConnection = $"{cardAccessKeyTelrotro}User Id={cardAccessCnnTelrotroInfo[0]};Password={cardAccessCnnTelrotroInfo[cardAccessCnnTelrotroInfo.Length - 1]};",
+                CardAccessNConnection = $"{cardAccessKeyNew}User Id={cardAccessCnnNewInfo[0]};Password={cardAccessCnnNewInfo[cardAccessCnnNewInfo.Length - 1]};",
+                iCareConnection = $"{iCareKey}User Id={iCareCnnInfo[0]};Password={iCareCnnInfo[iCareCnnInfo.Length - 1]};",
+            };
+
+            //Table型
+            Services.AddDbContext<CardAccessContext>(options =>
+            {
+                // Compatibility level 110 makes EF Core emit SQL that older SQL Server versions
+                // accept.
+                options.UseSqlServer(connectionPhysician.CardAccessConnection, o => o.UseCompatibilityLevel(110));
+            }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
+
+            //Table型
+            Services.AddDbContext<CardAccessNContext>(options =>
+            {
+                options.UseSqlServer(connectionPhysician.CardAccessNConnection, o => o.UseCompatibilityLevel(110));
+            }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
+
+            //Table型
+            Services.AddDbContext<iCareContext>(options =>
+            {
+                options.UseSqlServer(connectionPhysician.iCareConnection, o => o.UseCompatibilityLevel(110));
+            }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
+
+            // Open generic registration, so each closed repository type gets a scoped instance
+            // sharing the request's contexts.
+            Services.AddScoped(typeof(IDBRepository<,,>), typeof(DBSRepository<,,>));
+
+            return Services;
+        }
+    }
+}
