@@ -1,4 +1,3 @@
-using DAC_Database.CardDB;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata;
 
