@@ -1,3 +1,4 @@
+using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -26,8 +27,8 @@ namespace DAC_Database.Extensions
             string cardAccessCnnNew = Configuration.GetConnectionString("DataBaseInfoN") ?? string.Empty;
             string iCareCnn = Configuration.GetConnectionString("DataBaseInfoiCare") ?? string.Empty;
 
-            // These values are prefixes of the connection string and must end with a semicolon,
-            // since user and password are appended directly.
+            // These values are the start of each connection string; user and password are added to
+            // them below.
             string cardAccessKeyTelrotro = Configuration.GetConnectionString("CardAccess") ?? string.Empty;
             string cardAccessKeyNew = Configuration.GetConnectionString("CardAccessN") ?? string.Empty;
             string iCareKey = Configuration.GetConnectionString("iCare") ?? string.Empty;
@@ -43,9 +44,9 @@ namespace DAC_Database.Extensions
             // With "sa:x:pw" decoded, the connection gets User Id=sa and Password=pw.
             ConnectionStringInfo connectionPhysician = new ConnectionStringInfo
             {
-                CardAccessConnection = $"{cardAccessKeyTelrotro}User Id={cardAccessCnnTelrotroInfo[0]};Password={cardAccessCnnTelrotroInfo[cardAccessCnnTelrotroInfo.Length - 1]};",
-                CardAccessNConnection = $"{cardAccessKeyNew}User Id={cardAccessCnnNewInfo[0]};Password={cardAccessCnnNewInfo[cardAccessCnnNewInfo.Length - 1]};",
-                iCareConnection = $"{iCareKey}User Id={iCareCnnInfo[0]};Password={iCareCnnInfo[iCareCnnInfo.Length - 1]};",
+                CardAccessConnection = new SqlConnectionStringBuilder(cardAccessKeyTelrotro) { UserID = cardAccessCnnTelrotroInfo[0], Password = cardAccessCnnTelrotroInfo[cardAccessCnnTelrotroInfo.Length - 1] }.ConnectionString,
+                CardAccessNConnection = new SqlConnectionStringBuilder(cardAccessKeyNew) { UserID = cardAccessCnnNewInfo[0], Password = cardAccessCnnNewInfo[cardAccessCnnNewInfo.Length - 1] }.ConnectionString,
+                iCareConnection = new SqlConnectionStringBuilder(iCareKey) { UserID = iCareCnnInfo[0], Password = iCareCnnInfo[iCareCnnInfo.Length - 1] }.ConnectionString,
             };
 
             //Table型

@@ -35,7 +35,7 @@ public class AddDBDITests
             ["ConnectionStrings:iCare"] = "Server=localhost;Database=iCare;",
             ["ConnectionStrings:DataBaseInfo"] = Base64("door:x:pw1"),
             ["ConnectionStrings:DataBaseInfoN"] = Base64("event:x:y:pw2"),
-            ["ConnectionStrings:DataBaseInfoiCare"] = Base64("care:x:pw3"),
+            ["ConnectionStrings:DataBaseInfoiCare"] = Base64("care:x:p;w3"),
         });
         using var scope = provider.CreateScope();
         var services = scope.ServiceProvider;
@@ -46,7 +46,7 @@ public class AddDBDITests
             services.GetRequiredService<CardAccessNContext>(),
             services.GetRequiredService<iCareContext>(),
         ];
-        var expected = new[] { ("CardAccess", "door", "pw1"), ("CardAccessN", "event", "pw2"), ("iCare", "care", "pw3") };
+        var expected = new[] { ("CardAccess", "door", "pw1"), ("CardAccessN", "event", "pw2"), ("iCare", "care", "p;w3") };
         for (int i = 0; i < contexts.Length; i++)
         {
             var connection = Connection(contexts[i]);
