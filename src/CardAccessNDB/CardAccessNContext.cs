@@ -196,15 +196,18 @@ public class CardAccessNContext(DbContextOptions<CardAccessNContext> options) : 
             entity.Property(e => e.EventTypeName).HasComment("事件類別名稱");
             entity.Property(e => e.LevelOneHQOffice).HasComment("一級總管理處通知");
             entity.Property(e => e.LevelOneSupervisor).HasComment("一級主管通知");
-            // Database default of 1 second, used only when the insert omits the column.
+            // Database default of 1 second, used only when the insert omits the column. New
+            // objects start at 1 and only that value is omitted, so a delay of 0 is saved as 0.
             entity.Property(e => e.LevelOneTriggerDelay)
                 .HasDefaultValue(1)
+                .HasSentinel(1)
                 .HasComment("一級發信通知累積秒數");
             entity.Property(e => e.LevelTwoHQOffice).HasComment("二級總管理處通知");
             entity.Property(e => e.LevelTwoSupervisor).HasComment("二級主管通知");
             // Same database default of 1 second as the level-one delay.
             entity.Property(e => e.LevelTwoTriggerDelay)
                 .HasDefaultValue(1)
+                .HasSentinel(1)
                 .HasComment("二級發信通知累積秒數");
             // Empty string defaults keep Message, ModifyUser and Title non-null when they are
             // omitted on insert.

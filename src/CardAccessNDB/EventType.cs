@@ -31,7 +31,7 @@ namespace DAC_Database.CardAccessNDB
         /// <summary>
         /// Delay before level one escalation starts; its unit is set by the code that reads it.
         /// </summary>
-        public int LevelOneTriggerDelay { get; set; }
+        public int LevelOneTriggerDelay { get; set; } = 1;
         /// <summary>
         /// These three flags choose which recipient groups get the level one mail; the level two
         /// flags work the same way.
@@ -39,7 +39,7 @@ namespace DAC_Database.CardAccessNDB
         public bool LevelOneManager { get; set; }
         public bool LevelOneSupervisor { get; set; }
         public bool LevelOneHQOffice { get; set; }
-        public int LevelTwoTriggerDelay { get; set; }
+        public int LevelTwoTriggerDelay { get; set; } = 1;
         public bool LevelTwoManager { get; set; }
         public bool LevelTwoSupervisor { get; set; }
         public bool LevelTwoHQOffice { get; set; }

@@ -72,7 +72,7 @@ public sealed class ContextTests : IDisposable
         {
             context.HandleLastStatus.Add(Filled(new HandleLastStatus { HandleLastStatusId = 1 }));
             context.HandleStatus.Add(Filled(new HandleStatus { HandleStatusName = "未處理" }));
-            context.EventType.Add(Filled(new EventType { EventTypeName = "強行開門", ModifyTime = time }));
+            context.EventType.Add(Filled(new EventType { EventTypeName = "強行開門", ModifyTime = time, LevelOneTriggerDelay = 0 }));
             context.SaveChanges();
             context.EventRecord.Add(Filled(new EventRecord { EventTypeId = 1, EventNo = "EV1", CreateTime = time, ModifyTime = time }));
             context.SaveChanges();
@@ -96,6 +96,7 @@ public sealed class ContextTests : IDisposable
             var record = context.EventRecord.Include(r => r.EventType).Single();
             Assert.Equal(1, record.HandleLastStatusId);
             Assert.Equal("強行開門", record.EventType.EventTypeName);
+            Assert.Equal((0, 1), (record.EventType.LevelOneTriggerDelay, record.EventType.LevelTwoTriggerDelay));
             Assert.Equal(1, context.EventHandle.Single().HandleStatusId);
             Assert.NotEqual(Guid.Empty, context.Captcha.Single().CaptchaId);
 
