@@ -23,28 +23,28 @@ namespace DAC_Database.Extensions
         {
             // A missing setting becomes an empty string, so the Base64 decode below yields no
             // credentials instead of throwing on null.
-            string cardAccessCnnTelrotro = Configuration.GetConnectionString("DataBaseInfo") ?? string.Empty;
+            string cardAccessCnn = Configuration.GetConnectionString("DataBaseInfo") ?? string.Empty;
             string cardAccessCnnNew = Configuration.GetConnectionString("DataBaseInfoN") ?? string.Empty;
             string iCareCnn = Configuration.GetConnectionString("DataBaseInfoiCare") ?? string.Empty;
 
             // These values are the start of each connection string; user and password are added to
             // them below.
-            string cardAccessKeyTelrotro = Configuration.GetConnectionString("CardAccess") ?? string.Empty;
+            string cardAccessKey = Configuration.GetConnectionString("CardAccess") ?? string.Empty;
             string cardAccessKeyNew = Configuration.GetConnectionString("CardAccessN") ?? string.Empty;
             string iCareKey = Configuration.GetConnectionString("iCare") ?? string.Empty;
 
             // Each setting decodes to user and password separated by colons; the first part is the
             // user and the last the password, so a password containing a colon is cut short.
-            string[] cardAccessCnnTelrotroInfo = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnnTelrotro)).Split(':');
+            string[] cardAccessCnnInfo = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnn)).Split(':');
             string cardAccessCnnNewInfoDecode = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnnNew));
             string[] cardAccessCnnNewInfo = cardAccessCnnNewInfoDecode.Split(':');
             string iCareCnnInfoDecode = Encoding.UTF8.GetString(Convert.FromBase64String(iCareCnn));
             string[] iCareCnnInfo = iCareCnnInfoDecode.Split(':');
 
             // With "sa:x:pw" decoded, the connection gets User Id=sa and Password=pw.
-            ConnectionStringInfo connectionPhysician = new ConnectionStringInfo
+            ConnectionStringInfo connectionStringInfo = new ConnectionStringInfo
             {
-                CardAccessConnection = new SqlConnectionStringBuilder(cardAccessKeyTelrotro) { UserID = cardAccessCnnTelrotroInfo[0], Password = cardAccessCnnTelrotroInfo[cardAccessCnnTelrotroInfo.Length - 1] }.ConnectionString,
+                CardAccessConnection = new SqlConnectionStringBuilder(cardAccessKey) { UserID = cardAccessCnnInfo[0], Password = cardAccessCnnInfo[cardAccessCnnInfo.Length - 1] }.ConnectionString,
                 CardAccessNConnection = new SqlConnectionStringBuilder(cardAccessKeyNew) { UserID = cardAccessCnnNewInfo[0], Password = cardAccessCnnNewInfo[cardAccessCnnNewInfo.Length - 1] }.ConnectionString,
                 iCareConnection = new SqlConnectionStringBuilder(iCareKey) { UserID = iCareCnnInfo[0], Password = iCareCnnInfo[iCareCnnInfo.Length - 1] }.ConnectionString,
             };
@@ -54,19 +54,19 @@ namespace DAC_Database.Extensions
             {
                 // Compatibility level 110 makes EF Core emit SQL that older SQL Server versions
                 // accept.
-                options.UseSqlServer(connectionPhysician.CardAccessConnection, o => o.UseCompatibilityLevel(110));
+                options.UseSqlServer(connectionStringInfo.CardAccessConnection, o => o.UseCompatibilityLevel(110));
             }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
 
             //Table型
             Services.AddDbContext<CardAccessNContext>(options =>
             {
-                options.UseSqlServer(connectionPhysician.CardAccessNConnection, o => o.UseCompatibilityLevel(110));
+                options.UseSqlServer(connectionStringInfo.CardAccessNConnection, o => o.UseCompatibilityLevel(110));
             }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
 
             //Table型
             Services.AddDbContext<iCareContext>(options =>
             {
-                options.UseSqlServer(connectionPhysician.iCareConnection, o => o.UseCompatibilityLevel(110));
+                options.UseSqlServer(connectionStringInfo.iCareConnection, o => o.UseCompatibilityLevel(110));
             }, ServiceLifetime.Scoped, ServiceLifetime.Scoped);
 
             // Open generic registration, so each closed repository type gets a scoped instance
