@@ -36,10 +36,8 @@ namespace DAC_Database.Extensions
             // Each setting decodes to user and password separated by colons; the first part is the
             // user and the last the password, so a password containing a colon is cut short.
             string[] cardAccessCnnInfo = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnn)).Split(':');
-            string cardAccessCnnNewInfoDecode = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnnNew));
-            string[] cardAccessCnnNewInfo = cardAccessCnnNewInfoDecode.Split(':');
-            string iCareCnnInfoDecode = Encoding.UTF8.GetString(Convert.FromBase64String(iCareCnn));
-            string[] iCareCnnInfo = iCareCnnInfoDecode.Split(':');
+            string[] cardAccessCnnNewInfo = Encoding.UTF8.GetString(Convert.FromBase64String(cardAccessCnnNew)).Split(':');
+            string[] iCareCnnInfo = Encoding.UTF8.GetString(Convert.FromBase64String(iCareCnn)).Split(':');
 
             // With "sa:x:pw" decoded, the connection gets User Id=sa and Password=pw.
             ConnectionStringInfo connectionStringInfo = new ConnectionStringInfo
